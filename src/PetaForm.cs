@@ -18,7 +18,7 @@ namespace Peta {
 
 		private static readonly int SizeChangerLength = 16;
 		private static readonly string DocPetaDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Peta";
-		private static readonly string MetaDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Peta\meta";
+		internal static readonly string MetaDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Peta\meta";
 		private static readonly string PicDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Peta\pic";
 
 		private StartupData data;
@@ -65,12 +65,16 @@ namespace Peta {
 					flag = true;
 				}catch(FileNotFoundException){
 					Close();
+					return;
 				}catch(ArgumentNullException){
 					Close();
+					return;
 				}catch(PathTooLongException){
 					Close();
+					return;
 				}catch(UnauthorizedAccessException){
 					Close();
+					return;
 				}catch{
 					int index = 2;
 					string name = Path.GetFileNameWithoutExtension(data.FilePath);
@@ -92,6 +96,7 @@ namespace Peta {
 				位置を固定するToolStripMenuItem.Checked = data.FixLocation;
 				サイズを固定するToolStripMenuItem.Checked = data.FixSize;
 				タスクバーに表示するToolStripMenuItem.Checked = data.ShowInTaskbar;
+				常に最前面に表示するToolStripMenuItem.Checked = data.TopMost;
 				this.Opacity = data.Opacity;
 
 				半透明で表示するToolStripMenuItem.Checked = data.HalfOpacity;
