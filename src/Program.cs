@@ -28,9 +28,9 @@ namespace Peta {
 			List<StartupData> list = new List<StartupData>();
 			// The saved files are named MetaDir + "\\" + name, as PetaForm writes them. Under Linux
 			// those are flat names beside the Personal folder, which this pattern finds too.
-			string pattern = PetaForm.MetaDir + @"\*";
-			if(Directory.Exists(Path.GetDirectoryName(pattern))) {
-				foreach(string file in Directory.GetFiles(Path.GetDirectoryName(pattern), Path.GetFileName(pattern))) {
+			string pattern = PetaForm.MetaDir + @"\*", folder = Path.GetDirectoryName(pattern);
+			if(Directory.Exists(folder)) {
+				foreach(string file in Directory.GetFiles(folder, Path.GetFileName(pattern))) {
 					StartupData data = XmlSerializer.Deserialize<StartupData>(file);
 					data.IsSerialized = true;
 					File.Delete(file);
