@@ -75,6 +75,11 @@ namespace Peta {
 				}catch(UnauthorizedAccessException){
 					Close();
 					return;
+				}catch(OutOfMemoryException){
+					// The copy is not a picture GDI+ can load.
+					File.Delete(openPath);
+					Close();
+					return;
 				}catch{
 					int index = 2;
 					string name = Path.GetFileNameWithoutExtension(data.FilePath);
@@ -266,6 +271,7 @@ namespace Peta {
 			if(result != System.Windows.Forms.DialogResult.OK) {
 				this.Opacity = prev;
 			}
+			dialog.Dispose();
 		}
 
 		private void サイズを固定するToolStripMenuItem_Click(object sender, EventArgs e) {

@@ -58,10 +58,13 @@ namespace Peta.Tests {
 		}
 
 		[Fact]
-		public void MissingPictureOpensNothingAndTheOthersStillOpen() {
-			PetaForm[] opened = Open(Path.Combine(folder, "missing.png"), Picture("d.png", 30, 20));
+		public void MissingOrUnreadablePictureOpensNothingAndTheOthersStillOpen() {
+			string notPicture = Path.Combine(folder, "text.png");
+			File.WriteAllText(notPicture, "not a picture");
+			PetaForm[] opened = Open(Path.Combine(folder, "missing.png"), notPicture, Picture("d.png", 30, 20));
 
 			Assert.Equal(new Size(30, 20), opened.Single().Size);
+			Assert.False(File.Exists(PicDir + @"\text.png"));
 		}
 
 		[Fact]
