@@ -14,7 +14,7 @@ namespace Peta {
 		private ToolStripMenuItem 位置を固定するToolStripMenuItem;
 		private ToolStripMenuItem サイズを固定するToolStripMenuItem;
 
-		private ToolStripMenuItem saizuToolStripMenuItem;
+		private ToolStripMenuItem サイズ変更ToolStripMenuItem;
 		private ToolStripMenuItem toolStripMenuItem_400per;
 		private ToolStripMenuItem toolStripMenuItem_300per;
 		private ToolStripMenuItem toolStripMenuItem_200per;
@@ -71,7 +71,7 @@ namespace Peta {
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.位置を固定するToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.サイズを固定するToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.saizuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.サイズ変更ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem_100per = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripMenuItem_400per = new System.Windows.Forms.ToolStripMenuItem();
@@ -111,7 +111,7 @@ namespace Peta {
             this.toolStripSeparator2,
             this.位置を固定するToolStripMenuItem,
             this.サイズを固定するToolStripMenuItem,
-            this.saizuToolStripMenuItem,
+            this.サイズ変更ToolStripMenuItem,
             this.toolStripSeparator6,
             this.補間方法の変更ToolStripMenuItem,
             this.toolStripSeparator7,
@@ -180,9 +180,9 @@ namespace Peta {
 			this.サイズを固定するToolStripMenuItem.Text = "サイズを固定する";
 			this.サイズを固定するToolStripMenuItem.Click += new System.EventHandler(this.サイズを固定するToolStripMenuItem_Click);
 			//
-			// saizuToolStripMenuItem
+			// サイズ変更ToolStripMenuItem
 			//
-			this.saizuToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.サイズ変更ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_100per,
             this.toolStripSeparator4,
             this.toolStripMenuItem_400per,
@@ -196,9 +196,9 @@ namespace Peta {
             this.toolStripMenuItem_25per,
             this.toolStripSeparator5,
             this.toolStripMenuItem_指定});
-			this.saizuToolStripMenuItem.Name = "saizuToolStripMenuItem";
-			this.saizuToolStripMenuItem.Size = new System.Drawing.Size(263, 22);
-			this.saizuToolStripMenuItem.Text = "サイズ変更";
+			this.サイズ変更ToolStripMenuItem.Name = "サイズ変更ToolStripMenuItem";
+			this.サイズ変更ToolStripMenuItem.Size = new System.Drawing.Size(263, 22);
+			this.サイズ変更ToolStripMenuItem.Text = "サイズ変更";
 			//
 			// toolStripMenuItem_100per
 			//
@@ -418,9 +418,9 @@ namespace Peta {
 			this.interpolatedPictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
 			this.interpolatedPictureBox1.TabIndex = 1;
 			this.interpolatedPictureBox1.TabStop = false;
-			this.interpolatedPictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-			this.interpolatedPictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
-			this.interpolatedPictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+			this.interpolatedPictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.interpolatedPictureBox1_MouseDown);
+			this.interpolatedPictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.interpolatedPictureBox1_MouseMove);
+			this.interpolatedPictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.interpolatedPictureBox1_MouseUp);
 			//
 			// PetaForm
 			//

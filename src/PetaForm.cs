@@ -51,18 +51,18 @@ namespace Peta {
 
 			if(!Directory.Exists(PicDir))
 				Directory.CreateDirectory(PicDir);
-			bool flag = false;
+			bool loaded = false;
 			// Copy the picture into PicDir without overwriting. If the copy or load fails for any
 			// reason other than the four caught below, pick the first free name "name_N.ext"
 			// starting at N = 2 and try again. For example, if pic.png already exists, the next
 			// try is pic_2.png, then pic_3.png.
-			while(!flag){
+			while(!loaded){
 				try {
 					File.Copy(data.FilePath, openPath, false);
 					// The image is loaded from the copy, not from data.FilePath. Image.FromFile
 					// keeps that copy open until the image is disposed.
 					interpolatedPictureBox1.Image = Image.FromFile(openPath);
-					flag = true;
+					loaded = true;
 				}catch(FileNotFoundException){
 					Close();
 					return;
@@ -172,7 +172,7 @@ namespace Peta {
 			File.Delete(openPath);
 		}
 
-		private void pictureBox1_MouseDown(object sender, MouseEventArgs e) {
+		private void interpolatedPictureBox1_MouseDown(object sender, MouseEventArgs e) {
 			if(e.Button == MouseButtons.Left) {
 				//WindowsFormsに実装はないようだけど右下のスライダーの位置でサイズ変更可能化を判断
 				int sliderRange = (Width + Height) - (e.X + e.Y);
@@ -188,7 +188,7 @@ namespace Peta {
 			}
 		}
 
-		private void pictureBox1_MouseMove(object sender, MouseEventArgs e) {
+		private void interpolatedPictureBox1_MouseMove(object sender, MouseEventArgs e) {
 			//WindowsFormsに実装はないようだけど右下のスライダーの位置でサイズ変更可能化を判断
 			int sliderRange = (Width + Height) - (e.X + e.Y);
 			if(!サイズを固定するToolStripMenuItem.Checked && sliderRange < SizeChangerLength)
@@ -216,7 +216,7 @@ namespace Peta {
 			}
 		}
 
-		private void pictureBox1_MouseUp(object sender, MouseEventArgs e) {
+		private void interpolatedPictureBox1_MouseUp(object sender, MouseEventArgs e) {
 			moveFlag = false;
 			sizeFlag = false;
 		}
@@ -397,8 +397,8 @@ namespace Peta {
 		}
 
 		private void toolStripMenuItem_指定_Click(object sender, EventArgs e) {
-			Image imag = interpolatedPictureBox1.Image;
-			int width = imag.Width, height = imag.Height;
+			Image image = interpolatedPictureBox1.Image;
+			int width = image.Width, height = image.Height;
 
 			SpecifySizeForm dialog = new SpecifySizeForm(width, height);
 			DialogResult result = dialog.ShowDialog(this);
