@@ -91,7 +91,7 @@ namespace Peta {
 				}
 			}
 
-			// Restore the saved size, position and menu states. The return skips sizing to the
+			// Restore the saved size, position and menu states, or else size the window to the
 			// image's own size.
 			if (data.IsSerialized) {
 				SetSize(data.Width, data.Height);
@@ -108,7 +108,6 @@ namespace Peta {
 				背景を透過するToolStripMenuItem.Checked = data.Transparent;
 
 				SetInterpolationType(data.InterpolationType);
-				return;
 			}else{
 				Size size = interpolatedPictureBox1.Image.Size;
 				SetSize(size.Width, size.Height);
@@ -344,15 +343,14 @@ namespace Peta {
 		}
 
 		private void SetSizeFromRate(float sx, float sy) {
-			int x = Location.X, y = Location.Y;
 			Size imageSize = interpolatedPictureBox1.Image.Size;
 			// Sizes are truncated toward zero. At 0.66 a 301-pixel-wide image gives (int)198.66 =
 			// 198.
 			int width = (int)(imageSize.Width * sx),
-				height = (int)(interpolatedPictureBox1.Image.Size.Height * sy);
+				height = (int)(imageSize.Height * sy);
 			this.MaximumSize = new Size(width, height);
 
-			MoveWindow(this.Handle, x, y, width, height, true);
+			MoveWindow(this.Handle, Location.X, Location.Y, width, height, true);
 			UpdateBounds();
 		}
 
@@ -414,4 +412,4 @@ namespace Peta {
 		private void PetaForm_Activated(object sender, EventArgs e) {
 		}
 	}
-};
+}
