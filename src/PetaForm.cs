@@ -53,7 +53,7 @@ namespace Peta {
 				Directory.CreateDirectory(PicDir);
 			bool loaded = false;
 			// Copy the picture into PicDir without overwriting. If the copy or load fails for any
-			// reason other than the four caught below, pick the first free name "name_N.ext"
+			// reason other than the five caught below, pick the first free name "name_N.ext"
 			// starting at N = 2 and try again. For example, if pic.png already exists, the next
 			// try is pic_2.png, then pic_3.png.
 			while(!loaded){
